@@ -1,0 +1,61 @@
+namespace ReverseArray
+{
+    using static System.Console;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Runtime.CompilerServices;
+    using System;
+
+    public sealed partial class OneBasedArray : IEnumerable, IEnumerable<int>
+    {
+        private void SetupRuleset() { }
+
+         public OneBasedArray() => NullBasedArray = new int[UpperIndex];
+
+        [IndexerName("index")]
+        internal int this[int param]
+        {
+            set
+            {
+                NullBasedArray[param - 1] = value;
+            }
+            get
+            {
+                return NullBasedArray[param - 1];
+            }
+        }
+
+        public OneBasedArray Clone()
+        {
+            OneBasedArray newArray = new OneBasedArray();
+
+            Array.Copy(NullBasedArray, newArray.NullBasedArray, UpperIndex);
+            return newArray;
+        }
+
+        public static bool operator !=(OneBasedArray a, OneBasedArray b)
+        {
+            for (int x = 0; x < UpperIndex; x++)
+            {
+                if (a.NullBasedArray[x] != b.NullBasedArray[x]) return true;
+            }
+            return false;
+        }
+
+        public static bool operator ==(OneBasedArray a, OneBasedArray b)
+        {
+            for (int x = 0; x < UpperIndex; x++)
+            {
+                if (a.NullBasedArray[x] != b.NullBasedArray[x]) return false;
+            }
+            return true;
+        }
+
+        #region "IEnumerable"
+        IEnumerator IEnumerable.GetEnumerator() => ((IEnumerable)NullBasedArray).GetEnumerator();
+        public IEnumerator<int> GetEnumerator() => ((IEnumerable<int>)NullBasedArray).GetEnumerator();
+        #endregion
+
+    }
+
+}
