@@ -8,6 +8,9 @@ namespace ReverseArray
 
     public sealed partial class OneBasedArray : IEnumerable, IEnumerable<int>
     {
+        internal const int UpperIndex = 10;
+        private readonly int[] NullBasedArray;
+
         private void SetupRuleset() { }
 
          public OneBasedArray() => NullBasedArray = new int[UpperIndex];
@@ -56,6 +59,19 @@ namespace ReverseArray
         public IEnumerator<int> GetEnumerator() => ((IEnumerable<int>)NullBasedArray).GetEnumerator();
         #endregion
 
+    }
+
+    internal static class Program
+    {
+        private static void Main()
+        {
+            OneBasedArray numbers = new OneBasedArray();
+            for (int x = 1; x <= OneBasedArray.UpperIndex; x++) numbers[x] = int.Parse(ReadLine());
+
+            OneBasedArray read = numbers.Clone();
+            for (int x = 1; x <= OneBasedArray.UpperIndex; x++) numbers[x] = read[OneBasedArray.UpperIndex + 1 - x];
+            WriteLine(string.Join(" ", numbers));
+        }
     }
 
 }
