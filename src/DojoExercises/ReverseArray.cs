@@ -55,7 +55,7 @@ namespace ReverseArray
         }
 
         #region "IEnumerable"
-        IEnumerator IEnumerable.GetEnumerator() => ((IEnumerable)NullBasedArray).GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => NullBasedArray.GetEnumerator();
         public IEnumerator<int> GetEnumerator() => ((IEnumerable<int>)NullBasedArray).GetEnumerator();
         #endregion
 
