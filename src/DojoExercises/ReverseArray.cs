@@ -16,15 +16,15 @@ namespace ReverseArray
          public OneBasedArray() => NullBasedArray = new int[UpperIndex];
 
         [IndexerName("index")]
-        internal int this[int param]
+        internal int this[int index]
         {
             set
             {
-                NullBasedArray[param - 1] = value;
+                NullBasedArray[index - 1] = value;
             }
             get
             {
-                return NullBasedArray[param - 1];
+                return NullBasedArray[index - 1];
             }
         }
 
