@@ -9,22 +9,22 @@ namespace ReverseArray
     public sealed partial class OneBasedArray : IEnumerable, IEnumerable<int>
     {
         internal const int UpperIndex = 10;
-        private readonly int[] NullBasedArray;
+        private readonly int[] ZeroBasedArray;
 
         private void SetupRuleset() { }
 
-         public OneBasedArray() => NullBasedArray = new int[UpperIndex];
+         public OneBasedArray() => ZeroBasedArray = new int[UpperIndex];
 
         [IndexerName("index")]
         internal int this[int index]
         {
             set
             {
-                NullBasedArray[index - 1] = value;
+                ZeroBasedArray[index - 1] = value;
             }
             get
             {
-                return NullBasedArray[index - 1];
+                return ZeroBasedArray[index - 1];
             }
         }
 
@@ -32,7 +32,7 @@ namespace ReverseArray
         {
             OneBasedArray newArray = new OneBasedArray();
 
-            Array.Copy(NullBasedArray, newArray.NullBasedArray, UpperIndex);
+            Array.Copy(ZeroBasedArray, newArray.ZeroBasedArray, UpperIndex);
             return newArray;
         }
 
@@ -40,7 +40,7 @@ namespace ReverseArray
         {
             for (int x = 0; x < UpperIndex; x++)
             {
-                if (a.NullBasedArray[x] != b.NullBasedArray[x]) return true;
+                if (a.ZeroBasedArray[x] != b.ZeroBasedArray[x]) return true;
             }
             return false;
         }
@@ -49,14 +49,14 @@ namespace ReverseArray
         {
             for (int x = 0; x < UpperIndex; x++)
             {
-                if (a.NullBasedArray[x] != b.NullBasedArray[x]) return false;
+                if (a.ZeroBasedArray[x] != b.ZeroBasedArray[x]) return false;
             }
             return true;
         }
 
         #region "IEnumerable"
-        IEnumerator IEnumerable.GetEnumerator() => NullBasedArray.GetEnumerator();
-        public IEnumerator<int> GetEnumerator() => ((IEnumerable<int>)NullBasedArray).GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => ZeroBasedArray.GetEnumerator();
+        public IEnumerator<int> GetEnumerator() => ((IEnumerable<int>)ZeroBasedArray).GetEnumerator();
         #endregion
 
     }
